@@ -38,6 +38,38 @@ namespace VidConfWrapLib {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool DoControl();
+
+        // Events
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_OnControlRequest(IApplicationSharingEvents_OnControlRequestEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_OnControlRequest(IApplicationSharingEvents_OnControlRequestEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ControlStateUpdate(IApplicationSharingEvents_ControlStateUpdateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ControlStateUpdate(IApplicationSharingEvents_ControlStateUpdateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MemberJoined(IApplicationSharingEvents_MemberJoinedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MemberJoined(IApplicationSharingEvents_MemberJoinedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MemberLeft(IApplicationSharingEvents_MemberLeftEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MemberLeft(IApplicationSharingEvents_MemberLeftEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ASStateChanged(IApplicationSharingEvents_ASStateChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ASStateChanged(IApplicationSharingEvents_ASStateChangedEventHandler handler);
+    }
+
+    /// <summary>
+    /// The coclass interface: it joins the default interface with the event interface, and
+    /// CoClass names the class that creates the component.
+    /// </summary>
+    [ComImport]
+    [Guid("38ABD4B9-CAE6-4D05-930A-278CCC8B7570")]
+    [CoClass(typeof(ApplicationSharingClass))]
+    public interface ApplicationSharing : IApplicationSharing, IApplicationSharingEvents_Event {
     }
 
 
@@ -67,6 +99,26 @@ namespace VidConfWrapLib {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern vcwReturnCodeEnum GetApplicationSharingInterface([MarshalAs(UnmanagedType.Interface)] out ApplicationSharing ppIAppSharing);
+
+        // Events
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_DcReady(IDataConference2Events_DcReadyEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_DcReady(IDataConference2Events_DcReadyEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_DcDown(IDataConference2Events_DcDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_DcDown(IDataConference2Events_DcDownEventHandler handler);
+    }
+
+    /// <summary>
+    /// The coclass interface: it joins the default interface with the event interface, and
+    /// CoClass names the class that creates the component.
+    /// </summary>
+    [ComImport]
+    [Guid("F0F4762F-BD82-47B0-A4ED-624737C18D03")]
+    [CoClass(typeof(DataConference2Class))]
+    public interface DataConference2 : IDataConference2, IDataConference2Events_Event {
     }
 
     internal sealed partial class _IVidConfWrapEvents_EventProvider : _IVidConfWrapEvents_Event, IDisposable {

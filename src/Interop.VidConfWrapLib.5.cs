@@ -30,6 +30,22 @@ namespace VidConfWrapLib {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern vcwReturnCodeEnum StartAppSharing();
+        
+        // Events
+        public virtual extern event IDataConferenceEvents_DataConferenceReadyEventHandler DataConferenceReady;
+        public virtual extern event IDataConferenceEvents_DataConferenceDownEventHandler DataConferenceDown;
+        public virtual extern event IDataConferenceEvents_AppSharingReadyEventHandler AppSharingReady;
+        public virtual extern event IDataConferenceEvents_AppSharingDownEventHandler AppSharingDown;
+    }
+
+    /// <summary>
+    /// The coclass interface: it joins the default interface with the event interface, and
+    /// CoClass names the class that creates the component.
+    /// </summary>
+    [ComImport()]
+    [Guid("8C12D8CB-1DCF-4A3B-A034-0716C52B2A31")]
+    [CoClass(typeof(DataConferenceClass))]
+    public interface DataConference : IDataConference, IDataConferenceEvents_Event {
     }
     
     /// <summary>
@@ -50,6 +66,20 @@ namespace VidConfWrapLib {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern vcwReturnCodeEnum UnshareDesktop();
+        
+        // Events
+        public virtual extern event IDesktopSharingEvents_DesktopSharingReadyEventHandler DesktopSharingReady;
+        public virtual extern event IDesktopSharingEvents_DesktopSharingDownEventHandler DesktopSharingDown;
+    }
+
+    /// <summary>
+    /// The coclass interface: it joins the default interface with the event interface, and
+    /// CoClass names the class that creates the component.
+    /// </summary>
+    [ComImport()]
+    [Guid("E0685E73-0934-4BD6-9BE2-A9FF38CAA66D")]
+    [CoClass(typeof(DesktopSharingClass))]
+    public interface DesktopSharing : IDesktopSharing, IDesktopSharingEvents_Event {
     }
     
     /// <summary>
@@ -94,6 +124,48 @@ namespace VidConfWrapLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern member GetMember([In] int index);
+        
+        // Events
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MemberJoined(IFileTransferEvents_MemberJoinedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MemberJoined(IFileTransferEvents_MemberJoinedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MemberLeft(IFileTransferEvents_MemberLeftEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MemberLeft(IFileTransferEvents_MemberLeftEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_FileTransferStarted(IFileTransferEvents_FileTransferStartedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_FileTransferStarted(IFileTransferEvents_FileTransferStartedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_FileTransferProgress(IFileTransferEvents_FileTransferProgressEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_FileTransferProgress(IFileTransferEvents_FileTransferProgressEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_FileTransferCompleted(IFileTransferEvents_FileTransferCompletedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_FileTransferCompleted(IFileTransferEvents_FileTransferCompletedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_FileTransferAborted(IFileTransferEvents_FileTransferAbortedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_FileTransferAborted(IFileTransferEvents_FileTransferAbortedEventHandler handler);
+    }
+
+    /// <summary>
+    /// The coclass interface: it joins the default interface with the event interface, and
+    /// CoClass names the class that creates the component.
+    /// </summary>
+    [ComImport()]
+    [Guid("089CE648-D8DE-4FCC-9C21-3C1A790D5022")]
+    [CoClass(typeof(FileTransferClass))]
+    public interface FileTransfer : IFileTransfer, IFileTransferEvents_Event {
+    }
+
+    /// <summary>
+    /// A conference member as the component hands it out. No member of it is called here.
+    /// </summary>
+    public interface member {
     }
     
     /// <summary>
@@ -173,6 +245,26 @@ namespace VidConfWrapLib {
     
     [ComVisible(false)]
     public delegate void IApplicationSharingEvents_OnControlRequestEventHandler([In] [MarshalAs(UnmanagedType.Interface)] member member);
+
+    /// <summary>
+    /// ComEventInterface names the provider that the runtime creates for the COM object; it
+    /// advises one sink on the component for each handler added.
+    /// </summary>
+    [ComEventInterface(typeof(IApplicationSharingEvents), typeof(IApplicationSharingEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface IApplicationSharingEvents_Event {
+        
+        void add_OnControlRequest(IApplicationSharingEvents_OnControlRequestEventHandler handler);
+        void remove_OnControlRequest(IApplicationSharingEvents_OnControlRequestEventHandler handler);
+        void add_ControlStateUpdate(IApplicationSharingEvents_ControlStateUpdateEventHandler handler);
+        void remove_ControlStateUpdate(IApplicationSharingEvents_ControlStateUpdateEventHandler handler);
+        void add_MemberJoined(IApplicationSharingEvents_MemberJoinedEventHandler handler);
+        void remove_MemberJoined(IApplicationSharingEvents_MemberJoinedEventHandler handler);
+        void add_MemberLeft(IApplicationSharingEvents_MemberLeftEventHandler handler);
+        void remove_MemberLeft(IApplicationSharingEvents_MemberLeftEventHandler handler);
+        void add_ASStateChanged(IApplicationSharingEvents_ASStateChangedEventHandler handler);
+        void remove_ASStateChanged(IApplicationSharingEvents_ASStateChangedEventHandler handler);
+    }
     
     /// <summary>
     /// The same three methods, in the same order, are declared on DataConferenceClass and must stay
@@ -249,6 +341,20 @@ namespace VidConfWrapLib {
     
     [ComVisible(false)]
     public delegate void IDataConference2Events_DcReadyEventHandler();
+
+    /// <summary>
+    /// ComEventInterface names the provider that the runtime creates for the COM object; it
+    /// advises one sink on the component for each handler added.
+    /// </summary>
+    [ComEventInterface(typeof(IDataConference2Events), typeof(IDataConference2Events_EventProvider))]
+    [ComVisible(false)]
+    public interface IDataConference2Events_Event {
+        
+        void add_DcReady(IDataConference2Events_DcReadyEventHandler handler);
+        void remove_DcReady(IDataConference2Events_DcReadyEventHandler handler);
+        void add_DcDown(IDataConference2Events_DcDownEventHandler handler);
+        void remove_DcDown(IDataConference2Events_DcDownEventHandler handler);
+    }
     
     /// <summary>
     /// The reason codes arrive as raw enum integers from native code and may hold values outside
@@ -285,6 +391,20 @@ namespace VidConfWrapLib {
     
     [ComVisible(false)]
     public delegate void IDataConferenceEvents_DataConferenceReadyEventHandler();
+
+    /// <summary>
+    /// ComEventInterface names the provider that the runtime creates for the COM object; it
+    /// advises one sink on the component for each handler added.
+    /// </summary>
+    [ComEventInterface(typeof(IDataConferenceEvents), typeof(IDataConferenceEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface IDataConferenceEvents_Event {
+        
+        event IDataConferenceEvents_DataConferenceReadyEventHandler DataConferenceReady;
+        event IDataConferenceEvents_DataConferenceDownEventHandler DataConferenceDown;
+        event IDataConferenceEvents_AppSharingReadyEventHandler AppSharingReady;
+        event IDataConferenceEvents_AppSharingDownEventHandler AppSharingDown;
+    }
     
     /// <summary>
     /// The DesktopSharingClass methods mirror this interface and must keep the same order.
@@ -324,6 +444,18 @@ namespace VidConfWrapLib {
     
     [ComVisible(false)]
     public delegate void IDesktopSharingEvents_DesktopSharingReadyEventHandler();
+
+    /// <summary>
+    /// ComEventInterface names the provider that the runtime creates for the COM object; it
+    /// advises one sink on the component for each handler added.
+    /// </summary>
+    [ComEventInterface(typeof(IDesktopSharingEvents), typeof(IDesktopSharingEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface IDesktopSharingEvents_Event {
+        
+        event IDesktopSharingEvents_DesktopSharingReadyEventHandler DesktopSharingReady;
+        event IDesktopSharingEvents_DesktopSharingDownEventHandler DesktopSharingDown;
+    }
     
     /// <summary>
     /// SendFile and CancelFileTransfer pass strings as BSTRs, and a null string is marshaled as a
@@ -353,6 +485,31 @@ namespace VidConfWrapLib {
     }
     
     /// <summary>
+    /// The file-transfer event interface. A transfer is reported by its file handle from start to
+    /// completion or abort.
+    /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [Guid("7D45BE26-743D-4694-95B2-CE8B3C48CD3F")]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [ComImport()]
+    public interface IFileTransferEvents {
+        
+        // Methods
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MemberJoined([In] [MarshalAs(UnmanagedType.Interface)] member Member);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MemberLeft([In] [MarshalAs(UnmanagedType.Interface)] member Member);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FileTransferStarted([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileHandle, [In] [MarshalAs(UnmanagedType.BStr)] string bstrFileNameOrDescription, [In] uint Size, [In] bool Background, [In] [MarshalAs(UnmanagedType.Interface)] member from);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FileTransferProgress([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileHandle, [In] uint nPercentage);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FileTransferCompleted([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileHandle);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FileTransferAborted([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileHandle);
+    }
+    
+    /// <summary>
     /// Only the member events have delegates here, and they are managed-only.
     /// </summary>
     [ComVisible(false)]
@@ -360,6 +517,40 @@ namespace VidConfWrapLib {
     
     [ComVisible(false)]
     public delegate void IFileTransferEvents_MemberLeftEventHandler([In] [MarshalAs(UnmanagedType.Interface)] member member);
+    
+    [ComVisible(false)]
+    public delegate void IFileTransferEvents_FileTransferStartedEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileHandle, [In] [MarshalAs(UnmanagedType.BStr)] string bstrFileNameOrDescription, [In] uint Size, [In] bool Background, [In] [MarshalAs(UnmanagedType.Interface)] member from);
+    
+    [ComVisible(false)]
+    public delegate void IFileTransferEvents_FileTransferProgressEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileHandle, [In] uint nPercentage);
+    
+    [ComVisible(false)]
+    public delegate void IFileTransferEvents_FileTransferCompletedEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileHandle);
+    
+    [ComVisible(false)]
+    public delegate void IFileTransferEvents_FileTransferAbortedEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileHandle);
+
+    /// <summary>
+    /// ComEventInterface names the provider that the runtime creates for the COM object; it
+    /// advises one sink on the component for each handler added.
+    /// </summary>
+    [ComEventInterface(typeof(IFileTransferEvents), typeof(IFileTransferEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface IFileTransferEvents_Event {
+        
+        void add_MemberJoined(IFileTransferEvents_MemberJoinedEventHandler handler);
+        void remove_MemberJoined(IFileTransferEvents_MemberJoinedEventHandler handler);
+        void add_MemberLeft(IFileTransferEvents_MemberLeftEventHandler handler);
+        void remove_MemberLeft(IFileTransferEvents_MemberLeftEventHandler handler);
+        void add_FileTransferStarted(IFileTransferEvents_FileTransferStartedEventHandler handler);
+        void remove_FileTransferStarted(IFileTransferEvents_FileTransferStartedEventHandler handler);
+        void add_FileTransferProgress(IFileTransferEvents_FileTransferProgressEventHandler handler);
+        void remove_FileTransferProgress(IFileTransferEvents_FileTransferProgressEventHandler handler);
+        void add_FileTransferCompleted(IFileTransferEvents_FileTransferCompletedEventHandler handler);
+        void remove_FileTransferCompleted(IFileTransferEvents_FileTransferCompletedEventHandler handler);
+        void add_FileTransferAborted(IFileTransferEvents_FileTransferAbortedEventHandler handler);
+        void remove_FileTransferAborted(IFileTransferEvents_FileTransferAbortedEventHandler handler);
+    }
     
     /// <summary>
     /// ShowWindow and HideWindow return void, so a failure shows up only as a thrown COMException.
@@ -414,4 +605,15 @@ namespace VidConfWrapLib {
     /// </summary>
     [ComVisible(false)]
     public delegate void IPresentAndShareGUIEvents_ControlStateUpdateEventHandler([In] tagEControlState State);
+
+    /// <summary>
+    /// ComEventInterface names the provider that the runtime creates for the COM object; it
+    /// advises one sink on the component for each handler added.
+    /// </summary>
+    [ComEventInterface(typeof(IPresentAndShareGUIEvents), typeof(IPresentAndShareGUIEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface IPresentAndShareGUIEvents_Event {
+        
+        event IPresentAndShareGUIEvents_ControlStateUpdateEventHandler ControlStateUpdate;
+    }
 }

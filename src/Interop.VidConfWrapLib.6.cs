@@ -53,5 +53,19 @@ namespace VidConfWrapLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool DoControl();
+
+        // Events
+        public virtual extern event IPresentAndShareGUIEvents_ControlStateUpdateEventHandler ControlStateUpdate;
+    }
+
+    /// <summary>
+    /// The coclass interface: it joins the default interface with the event interface, and
+    /// CoClass names the class that creates the component.
+    /// </summary>
+    [ComImport]
+    [Guid("75A17525-D107-4DD7-B116-257BD7675FBA")]
+    [CoClass(typeof(PresentAndShareGUIClass))]
+    public interface PresentAndShareGUI : IPresentAndShareGUI, IPresentAndShareGUIEvents_Event
+    {
     }
 }

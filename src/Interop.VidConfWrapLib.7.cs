@@ -22,6 +22,24 @@ namespace VidConfWrapLib
     }
 
     /// <summary>
+    /// The coclass interface; the component raises no events for it. CoClass names the class
+    /// that creates the component.
+    /// </summary>
+    [ComImport]
+    [Guid("53B4A539-CE89-4892-9030-0132BC5F0035")]
+    [CoClass(typeof(SharableAppsClass))]
+    public interface SharableApps : ISharableApps
+    {
+    }
+
+    /// <summary>
+    /// A sharable application as ISharableApps.Item hands it out. No member of it is called here.
+    /// </summary>
+    public interface SharableApp
+    {
+    }
+
+    /// <summary>
     /// ComSourceInterfaces wires the _IVidConfCamCtrlEvents source interface so managed handlers
     /// can subscribe to camera events through _IVidConfCamCtrlEvents_Event.
     /// </summary>
@@ -56,5 +74,19 @@ namespace VidConfWrapLib
         public virtual extern void StoreCamPosition([In] int positionId);
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void EnableRemoteCamCtrl([In] bool enableCtrl);
+
+        // Events
+        public virtual extern event _IVidConfCamCtrlEvents_ReadyEventHandler Ready;
+    }
+
+    /// <summary>
+    /// The coclass interface: it joins the default interface with the event interface, and
+    /// CoClass names the class that creates the component.
+    /// </summary>
+    [ComImport]
+    [Guid("839CBBE2-AD01-45B4-B39E-C81888FF076E")]
+    [CoClass(typeof(VidConfCamCtrlClass))]
+    public interface VidConfCamCtrl : IVidConfCamCtrl, _IVidConfCamCtrlEvents_Event
+    {
     }
 }

@@ -587,5 +587,80 @@ namespace VidConfWrapLib
 
         #endregion Method void ResetMember (IUnknown pUnknown, Boolean newVal)
 
+        #region Events of _IVidConfWrapEvents_Event
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Ready(_IVidConfWrapEvents_ReadyEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Ready(_IVidConfWrapEvents_ReadyEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_IncomingCall(_IVidConfWrapEvents_IncomingCallEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_IncomingCall(_IVidConfWrapEvents_IncomingCallEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Accepted(_IVidConfWrapEvents_AcceptedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Accepted(_IVidConfWrapEvents_AcceptedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Rejected(_IVidConfWrapEvents_RejectedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Rejected(_IVidConfWrapEvents_RejectedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ConferenceClosed(_IVidConfWrapEvents_ConferenceClosedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ConferenceClosed(_IVidConfWrapEvents_ConferenceClosedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_LoggedOn(_IVidConfWrapEvents_LoggedOnEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_LoggedOn(_IVidConfWrapEvents_LoggedOnEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_LoggedOut(_IVidConfWrapEvents_LoggedOutEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_LoggedOut(_IVidConfWrapEvents_LoggedOutEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ServerError(_IVidConfWrapEvents_ServerErrorEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ServerError(_IVidConfWrapEvents_ServerErrorEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Ringing(_IVidConfWrapEvents_RingingEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Ringing(_IVidConfWrapEvents_RingingEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OptimizePerformanceProgress(_IVidConfWrapEvents_OptimizePerformanceProgressEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OptimizePerformanceProgress(_IVidConfWrapEvents_OptimizePerformanceProgressEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DataChannelCreated(_IVidConfWrapEvents_DataChannelCreatedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DataChannelCreated(_IVidConfWrapEvents_DataChannelCreatedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DataChannelClosed(_IVidConfWrapEvents_DataChannelClosedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DataChannelClosed(_IVidConfWrapEvents_DataChannelClosedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DataChannelRejected(_IVidConfWrapEvents_DataChannelRejectedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DataChannelRejected(_IVidConfWrapEvents_DataChannelRejectedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DataReceived(_IVidConfWrapEvents_DataReceivedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DataReceived(_IVidConfWrapEvents_DataReceivedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_HoldStateChanged(_IVidConfWrapEvents_HoldStateChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_HoldStateChanged(_IVidConfWrapEvents_HoldStateChangedEventHandler handler);
+
+        #endregion Events of _IVidConfWrapEvents_Event
+
+    }
+
+    /// <summary>
+    /// COM Interface VidConfWrap, the coclass interface of VidConfWrapClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("807AED78-449D-44A3-AC5D-D1F64C8D4F8A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(VidConfWrapClass))]
+    public interface VidConfWrap : IVidConfWrap, _IVidConfWrapEvents_Event
+    {
     }
 }

@@ -5,11 +5,9 @@ using System.Runtime.InteropServices;
 namespace VidConfWrapLib
 {
 	/// <summary>
-	/// Hidden in the type library (TypeLibType 16) and not exposed to COM. It has the same
-	/// signature as the Ready handler of _IVidConfWrapEvents but is a distinct type, so the two are
-	/// not interchangeable.
+	/// Not exposed to COM. It has the same signature as the Ready handler of _IVidConfWrapEvents
+	/// but is a distinct type, so the two are not interchangeable.
 	/// </summary>
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _IVidConfWrap3Events_ReadyEventHandler([In] bool Result);
 
@@ -107,33 +105,218 @@ namespace VidConfWrapLib
 	/// These handlers mirror the _IVidConfWrapEvents methods one-to-one. Their parameter lists must
 	/// stay identical to the matching interface method for the event sink to forward calls.
 	/// </summary>
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _IVidConfWrapEvents_ReadyEventHandler([In] bool Result);
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _IVidConfWrapEvents_AcceptedEventHandler();
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _IVidConfWrapEvents_RejectedEventHandler([In] int Reason);
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _IVidConfWrapEvents_ConferenceClosedEventHandler();
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void _IVidConfWrapEvents_LoggedOnEventHandler();
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _IVidConfWrapEvents_LoggedOutEventHandler();
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _IVidConfWrapEvents_ServerErrorEventHandler([In] int ErrorCode);
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void _IVidConfWrapEvents_OptimizePerformanceProgressEventHandler([In] int CurrentTest, [In] int Test, [In] int CurrentStep, [In] int Steps, [In] bool Done);
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void _IVidConfWrapEvents_HoldStateChangedEventHandler([In] int NewState);
+	[ComVisible(false)]
+	public delegate void _IVidConfWrapEvents_IncomingCallEventHandler([MarshalAs(UnmanagedType.BStr), In] string AdditionalCallInfo);
+	[ComVisible(false)]
+	public delegate void _IVidConfWrapEvents_RingingEventHandler([MarshalAs(UnmanagedType.BStr), In] string LastName, [MarshalAs(UnmanagedType.BStr), In] string FirstName);
+	[ComVisible(false)]
+	public delegate void _IVidConfWrapEvents_DataChannelCreatedEventHandler([MarshalAs(UnmanagedType.BStr), In] string ChannelID);
+	[ComVisible(false)]
+	public delegate void _IVidConfWrapEvents_DataChannelClosedEventHandler([MarshalAs(UnmanagedType.BStr), In] string ChannelID);
+	[ComVisible(false)]
+	public delegate void _IVidConfWrapEvents_DataChannelRejectedEventHandler([MarshalAs(UnmanagedType.BStr), In] string ChannelID);
+	[ComVisible(false)]
+	public delegate void _IVidConfWrapEvents_DataReceivedEventHandler([MarshalAs(UnmanagedType.BStr), In] string ChannelID, [MarshalAs(UnmanagedType.Struct), In] object Data);
+
+	/// <summary>
+	/// The attribute names the source interface and the provider that adds and removes handlers on
+	/// its connection point; the runtime creates that provider for the COM object.
+	/// </summary>
+	[ComEventInterface(typeof(_IVidConfWrapEvents), typeof(_IVidConfWrapEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IVidConfWrapEvents_Event
+	{
+		void add_Ready(_IVidConfWrapEvents_ReadyEventHandler handler);
+		void remove_Ready(_IVidConfWrapEvents_ReadyEventHandler handler);
+		void add_IncomingCall(_IVidConfWrapEvents_IncomingCallEventHandler handler);
+		void remove_IncomingCall(_IVidConfWrapEvents_IncomingCallEventHandler handler);
+		void add_Accepted(_IVidConfWrapEvents_AcceptedEventHandler handler);
+		void remove_Accepted(_IVidConfWrapEvents_AcceptedEventHandler handler);
+		void add_Rejected(_IVidConfWrapEvents_RejectedEventHandler handler);
+		void remove_Rejected(_IVidConfWrapEvents_RejectedEventHandler handler);
+		void add_ConferenceClosed(_IVidConfWrapEvents_ConferenceClosedEventHandler handler);
+		void remove_ConferenceClosed(_IVidConfWrapEvents_ConferenceClosedEventHandler handler);
+		void add_LoggedOn(_IVidConfWrapEvents_LoggedOnEventHandler handler);
+		void remove_LoggedOn(_IVidConfWrapEvents_LoggedOnEventHandler handler);
+		void add_LoggedOut(_IVidConfWrapEvents_LoggedOutEventHandler handler);
+		void remove_LoggedOut(_IVidConfWrapEvents_LoggedOutEventHandler handler);
+		void add_ServerError(_IVidConfWrapEvents_ServerErrorEventHandler handler);
+		void remove_ServerError(_IVidConfWrapEvents_ServerErrorEventHandler handler);
+		void add_Ringing(_IVidConfWrapEvents_RingingEventHandler handler);
+		void remove_Ringing(_IVidConfWrapEvents_RingingEventHandler handler);
+		void add_OptimizePerformanceProgress(_IVidConfWrapEvents_OptimizePerformanceProgressEventHandler handler);
+		void remove_OptimizePerformanceProgress(_IVidConfWrapEvents_OptimizePerformanceProgressEventHandler handler);
+		void add_DataChannelCreated(_IVidConfWrapEvents_DataChannelCreatedEventHandler handler);
+		void remove_DataChannelCreated(_IVidConfWrapEvents_DataChannelCreatedEventHandler handler);
+		void add_DataChannelClosed(_IVidConfWrapEvents_DataChannelClosedEventHandler handler);
+		void remove_DataChannelClosed(_IVidConfWrapEvents_DataChannelClosedEventHandler handler);
+		void add_DataChannelRejected(_IVidConfWrapEvents_DataChannelRejectedEventHandler handler);
+		void remove_DataChannelRejected(_IVidConfWrapEvents_DataChannelRejectedEventHandler handler);
+		void add_DataReceived(_IVidConfWrapEvents_DataReceivedEventHandler handler);
+		void remove_DataReceived(_IVidConfWrapEvents_DataReceivedEventHandler handler);
+		void add_HoldStateChanged(_IVidConfWrapEvents_HoldStateChangedEventHandler handler);
+		void remove_HoldStateChanged(_IVidConfWrapEvents_HoldStateChangedEventHandler handler);
+	}
+
+	/// <summary>
+	/// The newer event interface of the component. Its DispIds are not known here, so none are
+	/// declared.
+	/// </summary>
+	[TypeLibType(4096)]
+	[Guid("A0A9BF05-E840-427B-82F6-12BF9E03AFEF")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[ComImport]
+	public interface _IVidConfWrap3Events
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Ready([In] bool inCall);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void IncomingCall([MarshalAs(UnmanagedType.BStr), In] string DispName, [MarshalAs(UnmanagedType.BStr), In] string Dest);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Accepted([MarshalAs(UnmanagedType.BStr), In] string Dest);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Rejected([In] int Reason, [MarshalAs(UnmanagedType.BStr), In] string DestConference);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ConferenceClosed([In] int Reason, [MarshalAs(UnmanagedType.BStr), In] string Comment);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void LoggedOn();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void LoggedOff();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void LogonFailed([In] int Status);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Ringing([MarshalAs(UnmanagedType.BStr), In] string Display, [MarshalAs(UnmanagedType.BStr), In] string GateKeeper, [MarshalAs(UnmanagedType.BStr), In] string IP, [MarshalAs(UnmanagedType.BStr), In] string Email, [MarshalAs(UnmanagedType.BStr), In] string Location);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void OptimizePerformanceProgress([In] int ReceiveSourceAudioBW, [In] int ReceiveDestAudioBW, [In] int SendSourceAudioBW, [In] int SendDestAudioBW, [In] bool IsFirewalled);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void DataChannelCreated([MarshalAs(UnmanagedType.BStr), In] string dataChannelId);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void DataChannelClosed([MarshalAs(UnmanagedType.BStr), In] string dataChannelId);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void DataChannelRejected([MarshalAs(UnmanagedType.BStr), In] string dataChannelId);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void DataReceived([MarshalAs(UnmanagedType.BStr), In] string dataChannelId, [MarshalAs(UnmanagedType.Struct), In] object message);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void HoldStateChanged([In] int State);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void MasterModeRequested([MarshalAs(UnmanagedType.BStr), In] string strDisplayName, [In] vcwModeRequestEnum dwRequestType, [In, Out] ref bool bAccept);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void MasterModeResumed();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Proceeding([MarshalAs(UnmanagedType.BStr), In] string destination);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void MsgFromUser([MarshalAs(UnmanagedType.BStr), In] string strDisplayName, [MarshalAs(UnmanagedType.BStr), In] string strMsg, [MarshalAs(UnmanagedType.BStr), In] string strPid);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void NetworkEstimationFinished([In] int nSourceReceiveBitRate, [In] int nSourceReceiveChannnel, [In] int nDestinationReceiveBitRate, [In] int nDestinationReceiveChannel, [In] int nRenegotiatReceiveBitRate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void MemberJoined([MarshalAs(UnmanagedType.BStr), In] string strMemberId);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void MemberLeft([MarshalAs(UnmanagedType.BStr), In] string strMemberId);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void CallTransferFailed([In] int dwReason, [MarshalAs(UnmanagedType.BStr), In] string strCalledParty);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void CallDestinationChanged([MarshalAs(UnmanagedType.BStr), In] string strNewDest);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void LogonSignatureRequest([MarshalAs(UnmanagedType.BStr), In] string strStringToSign);
+	}
+
+	[ComEventInterface(typeof(_IVidConfWrap3Events), typeof(_IVidConfWrap3Events_EventProvider))]
+	[ComVisible(false)]
+	public interface _IVidConfWrap3Events_Event
+	{
+		void add_Ready(_IVidConfWrap3Events_ReadyEventHandler handler);
+		void remove_Ready(_IVidConfWrap3Events_ReadyEventHandler handler);
+		void add_IncomingCall(_IVidConfWrap3Events_IncomingCallEventHandler handler);
+		void remove_IncomingCall(_IVidConfWrap3Events_IncomingCallEventHandler handler);
+		void add_Accepted(_IVidConfWrap3Events_AcceptedEventHandler handler);
+		void remove_Accepted(_IVidConfWrap3Events_AcceptedEventHandler handler);
+		void add_Rejected(_IVidConfWrap3Events_RejectedEventHandler handler);
+		void remove_Rejected(_IVidConfWrap3Events_RejectedEventHandler handler);
+		void add_ConferenceClosed(_IVidConfWrap3Events_ConferenceClosedEventHandler handler);
+		void remove_ConferenceClosed(_IVidConfWrap3Events_ConferenceClosedEventHandler handler);
+		void add_LoggedOn(_IVidConfWrap3Events_LoggedOnEventHandler handler);
+		void remove_LoggedOn(_IVidConfWrap3Events_LoggedOnEventHandler handler);
+		void add_LoggedOff(_IVidConfWrap3Events_LoggedOffEventHandler handler);
+		void remove_LoggedOff(_IVidConfWrap3Events_LoggedOffEventHandler handler);
+		void add_LogonFailed(_IVidConfWrap3Events_LogonFailedEventHandler handler);
+		void remove_LogonFailed(_IVidConfWrap3Events_LogonFailedEventHandler handler);
+		void add_Ringing(_IVidConfWrap3Events_RingingEventHandler handler);
+		void remove_Ringing(_IVidConfWrap3Events_RingingEventHandler handler);
+		void add_OptimizePerformanceProgress(_IVidConfWrap3Events_OptimizePerformanceProgressEventHandler handler);
+		void remove_OptimizePerformanceProgress(_IVidConfWrap3Events_OptimizePerformanceProgressEventHandler handler);
+		void add_DataChannelCreated(_IVidConfWrap3Events_DataChannelCreatedEventHandler handler);
+		void remove_DataChannelCreated(_IVidConfWrap3Events_DataChannelCreatedEventHandler handler);
+		void add_DataChannelClosed(_IVidConfWrap3Events_DataChannelClosedEventHandler handler);
+		void remove_DataChannelClosed(_IVidConfWrap3Events_DataChannelClosedEventHandler handler);
+		void add_DataChannelRejected(_IVidConfWrap3Events_DataChannelRejectedEventHandler handler);
+		void remove_DataChannelRejected(_IVidConfWrap3Events_DataChannelRejectedEventHandler handler);
+		void add_DataReceived(_IVidConfWrap3Events_DataReceivedEventHandler handler);
+		void remove_DataReceived(_IVidConfWrap3Events_DataReceivedEventHandler handler);
+		void add_HoldStateChanged(_IVidConfWrap3Events_HoldStateChangedEventHandler handler);
+		void remove_HoldStateChanged(_IVidConfWrap3Events_HoldStateChangedEventHandler handler);
+		void add_MasterModeRequested(_IVidConfWrap3Events_MasterModeRequestedEventHandler handler);
+		void remove_MasterModeRequested(_IVidConfWrap3Events_MasterModeRequestedEventHandler handler);
+		void add_MasterModeResumed(_IVidConfWrap3Events_MasterModeResumedEventHandler handler);
+		void remove_MasterModeResumed(_IVidConfWrap3Events_MasterModeResumedEventHandler handler);
+		void add_Proceeding(_IVidConfWrap3Events_ProceedingEventHandler handler);
+		void remove_Proceeding(_IVidConfWrap3Events_ProceedingEventHandler handler);
+		void add_MsgFromUser(_IVidConfWrap3Events_MsgFromUserEventHandler handler);
+		void remove_MsgFromUser(_IVidConfWrap3Events_MsgFromUserEventHandler handler);
+		void add_NetworkEstimationFinished(_IVidConfWrap3Events_NetworkEstimationFinishedEventHandler handler);
+		void remove_NetworkEstimationFinished(_IVidConfWrap3Events_NetworkEstimationFinishedEventHandler handler);
+		void add_MemberJoined(_IVidConfWrap3Events_MemberJoinedEventHandler handler);
+		void remove_MemberJoined(_IVidConfWrap3Events_MemberJoinedEventHandler handler);
+		void add_MemberLeft(_IVidConfWrap3Events_MemberLeftEventHandler handler);
+		void remove_MemberLeft(_IVidConfWrap3Events_MemberLeftEventHandler handler);
+		void add_CallTransferFailed(_IVidConfWrap3Events_CallTransferFailedEventHandler handler);
+		void remove_CallTransferFailed(_IVidConfWrap3Events_CallTransferFailedEventHandler handler);
+		void add_CallDestinationChanged(_IVidConfWrap3Events_CallDestinationChangedEventHandler handler);
+		void remove_CallDestinationChanged(_IVidConfWrap3Events_CallDestinationChangedEventHandler handler);
+		void add_LogonSignatureRequest(_IVidConfWrap3Events_LogonSignatureRequestEventHandler handler);
+		void remove_LogonSignatureRequest(_IVidConfWrap3Events_LogonSignatureRequestEventHandler handler);
+	}
 
 	/// <summary>
 	/// No member has an explicit value, so default(vcwAddressTypeEnum) is AT_AUTO. The same holds

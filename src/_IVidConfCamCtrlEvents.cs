@@ -29,4 +29,15 @@ namespace VidConfWrapLib
 
     }
     #endregion _IVidConfCamCtrlEvents Comimport Interface
+
+    /// <summary>
+    /// ComEventInterface names the provider that the runtime creates for the COM object; it
+    /// advises one sink on the component for each handler added.
+    /// </summary>
+    [ComEventInterface(typeof(_IVidConfCamCtrlEvents), typeof(_IVidConfCamCtrlEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IVidConfCamCtrlEvents_Event
+    {
+        event _IVidConfCamCtrlEvents_ReadyEventHandler Ready;
+    }
 }
