@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 
 namespace VidConfStubs
@@ -15,8 +16,31 @@ namespace VidConfStubs
     /// </summary>
     public abstract class StandInComObject : UCOMIConnectionPointContainer, IDisposable
     {
+        static readonly List<WeakReference> allProviders = new List<WeakReference>();
         readonly Dictionary<Guid, StandInConnectionPoint> points = new Dictionary<Guid, StandInConnectionPoint>();
         readonly Dictionary<Type, object> providers = new Dictionary<Type, object>();
+
+        /// <summary>
+        /// At exit every COM object is released: the providers still there are disposed, and those
+        /// already collected are finalized, while their connection points can still be called.
+        /// Left to the runtime's shutdown, a provider's finalizer could run after the connection
+        /// point's wrapper had been released, and Mono aborts on such a call.
+        /// </summary>
+        static StandInComObject()
+        {
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) =>
+            {
+                lock (allProviders)
+                {
+                    foreach (WeakReference provider in allProviders)
+                    {
+                        (provider.Target as IDisposable)?.Dispose();
+                    }
+                }
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            };
+        }
 
         protected StandInComObject(params Type[] sourceInterfaces)
         {
@@ -43,11 +67,32 @@ namespace VidConfStubs
                 object provider;
                 if (!providers.TryGetValue(typeof(TEvent), out provider))
                 {
-                    var attribute = (ComEventInterfaceAttribute) Attribute.GetCustomAttribute(typeof(TEvent), typeof(ComEventInterfaceAttribute));
-                    provider = Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
+                    provider = CreateEventProvider(typeof(TEvent), this);
                     providers.Add(typeof(TEvent), provider);
+                    lock (allProviders)
+                    {
+                        allProviders.Add(new WeakReference(provider));
+                    }
                 }
                 return (TEvent) provider;
+            }
+        }
+
+        /// <summary>
+        /// Creates the provider that the _Event interface's ComEventInterface attribute names, with
+        /// the COM object as its container; what the provider's constructor throws comes out as is.
+        /// </summary>
+        public static object CreateEventProvider(Type eventInterface, object comObject)
+        {
+            var attribute = (ComEventInterfaceAttribute) Attribute.GetCustomAttribute(eventInterface, typeof(ComEventInterfaceAttribute));
+            try
+            {
+                return Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { comObject }, null);
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
             }
         }
 

@@ -46,6 +46,7 @@ namespace VidConfStubs
         readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
         int lastCookie;
         int references;
+        object wrapper;
 
         internal StandInConnectionPoint(Type sourceInterface)
         {
@@ -69,13 +70,17 @@ namespace VidConfStubs
         /// <summary>The cookies of the sinks advised now, in the order they were advised.</summary>
         public int[] Cookies
         {
-            get { lock (sinks) return sinks.Keys.ToArray(); }
+            get { lock (sinks) return sinks.Keys.OrderBy(cookie => cookie).ToArray(); }
         }
 
         internal object Wrap()
         {
             Lookups++;
-            return Marshal.GetObjectForIUnknown(native);
+            // A provider that was never disposed calls the connection point from its finalizer,
+            // and Mono aborts on a call through a wrapper that the collector finalized first. So
+            // the wrapper stays referenced here until its references are released.
+            wrapper = Marshal.GetObjectForIUnknown(native);
+            return wrapper;
         }
 
         /// <summary>Calls the source interface's method on every sink advised now.</summary>
@@ -131,7 +136,12 @@ namespace VidConfStubs
         static int Release(IntPtr self)
         {
             StandInConnectionPoint point = Of(self);
-            return System.Threading.Interlocked.Decrement(ref point.references);
+            int left = System.Threading.Interlocked.Decrement(ref point.references);
+            if (left == 0)
+            {
+                point.wrapper = null;
+            }
+            return left;
         }
 
         static int Advise(IntPtr self, IntPtr sink, out int cookie)
