@@ -41,13 +41,11 @@ namespace VidConfWrapLib
         }
     }
 
-    // These five Dispose methods call this.Finalize(), which needs a method of that name (CS0465).
+    // The Dispose of these five calls this.Finalize(), which C# allows only for a method of that
+    // name; the warning that such a method is no destructor (CS0465) is expected.
 #pragma warning disable 0465
     internal sealed partial class _IVidConfWrap3Events_EventProvider
     {
-        /// <summary>
-        /// Called by Dispose; C# reserves the destructor for the collector, so this is a method.
-        /// </summary>
         private void Finalize()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((_IVidConfWrap3Events_SinkHelper) sinkHelper).m_dwCookie);
@@ -56,9 +54,6 @@ namespace VidConfWrapLib
 
     internal sealed partial class IApplicationSharingEvents_EventProvider
     {
-        /// <summary>
-        /// Called by Dispose; C# reserves the destructor for the collector, so this is a method.
-        /// </summary>
         private void Finalize()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((IApplicationSharingEvents_SinkHelper) sinkHelper).m_dwCookie);
@@ -67,9 +62,6 @@ namespace VidConfWrapLib
 
     internal sealed partial class _IVidConfWrapEvents_EventProvider
     {
-        /// <summary>
-        /// Called by Dispose; C# reserves the destructor for the collector, so this is a method.
-        /// </summary>
         private void Finalize()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((_IVidConfWrapEvents_SinkHelper) sinkHelper).m_dwCookie);
@@ -78,9 +70,6 @@ namespace VidConfWrapLib
 
     internal sealed partial class IDataConference2Events_EventProvider
     {
-        /// <summary>
-        /// Called by Dispose; C# reserves the destructor for the collector, so this is a method.
-        /// </summary>
         private void Finalize()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((IDataConference2Events_SinkHelper) sinkHelper).m_dwCookie);
@@ -89,9 +78,6 @@ namespace VidConfWrapLib
 
     internal sealed partial class IFileTransferEvents_EventProvider
     {
-        /// <summary>
-        /// Called by Dispose; C# reserves the destructor for the collector, so this is a method.
-        /// </summary>
         private void Finalize()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((IFileTransferEvents_SinkHelper) sinkHelper).m_dwCookie);
@@ -99,12 +85,10 @@ namespace VidConfWrapLib
     }
 #pragma warning restore 0465
 
+    // The Dispose of these four reaches the destructor as object.Finalize by reflection; the
+    // collector runs it for a provider that was never disposed.
     internal sealed partial class IDataConferenceEvents_EventProvider
     {
-        /// <summary>
-        /// Dispose reaches this destructor as object.Finalize by reflection; the collector runs it
-        /// for a provider that was never disposed.
-        /// </summary>
         ~IDataConferenceEvents_EventProvider()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((IDataConferenceEvents_SinkHelper) sinkHelper).m_dwCookie);
@@ -113,10 +97,6 @@ namespace VidConfWrapLib
 
     internal sealed partial class _IVidConfCamCtrlEvents_EventProvider
     {
-        /// <summary>
-        /// Dispose reaches this destructor as object.Finalize by reflection; the collector runs it
-        /// for a provider that was never disposed.
-        /// </summary>
         ~_IVidConfCamCtrlEvents_EventProvider()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((_IVidConfCamCtrlEvents_SinkHelper) sinkHelper).m_dwCookie);
@@ -125,10 +105,6 @@ namespace VidConfWrapLib
 
     internal sealed partial class IDesktopSharingEvents_EventProvider
     {
-        /// <summary>
-        /// Dispose reaches this destructor as object.Finalize by reflection; the collector runs it
-        /// for a provider that was never disposed.
-        /// </summary>
         ~IDesktopSharingEvents_EventProvider()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((IDesktopSharingEvents_SinkHelper) sinkHelper).m_dwCookie);
@@ -137,10 +113,6 @@ namespace VidConfWrapLib
 
     internal sealed partial class IPresentAndShareGUIEvents_EventProvider
     {
-        /// <summary>
-        /// Dispose reaches this destructor as object.Finalize by reflection; the collector runs it
-        /// for a provider that was never disposed.
-        /// </summary>
         ~IPresentAndShareGUIEvents_EventProvider()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((IPresentAndShareGUIEvents_SinkHelper) sinkHelper).m_dwCookie);

@@ -510,7 +510,7 @@ namespace VidConfWrapLib {
     }
     
     /// <summary>
-    /// Only the member events have delegates here, and they are managed-only.
+    /// The file-transfer event delegates are managed-only.
     /// </summary>
     [ComVisible(false)]
     public delegate void IFileTransferEvents_MemberJoinedEventHandler([In] [MarshalAs(UnmanagedType.Interface)] member member);

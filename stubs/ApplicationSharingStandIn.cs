@@ -93,6 +93,12 @@ namespace VidConfStubs
 
         object At(int index)
         {
+            return At(items, index);
+        }
+
+        /// <summary>The item at index; out of range, the call fails as COM reports it.</summary>
+        internal static T At<T>(IList<T> items, int index)
+        {
             if (index < 0 || index >= items.Count)
             {
                 throw new COMException("Index out of range.", (int) vcwReturnCodeEnum.VCWRET_INDEX_OUT_OF_RANGE);
@@ -137,11 +143,7 @@ namespace VidConfStubs
 
         public member GetMember(int index)
         {
-            if (index < 0 || index >= members.Count)
-            {
-                throw new COMException("Index out of range.", (int) vcwReturnCodeEnum.VCWRET_INDEX_OUT_OF_RANGE);
-            }
-            return members[index];
+            return StandInCollection.At(members, index);
         }
 
         public vcwReturnCodeEnum GetSharableObjects(out ISharableObjects ppSharableObjects)

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using VidConfWrapLib;
 
 namespace VidConfStubs
@@ -75,11 +74,7 @@ namespace VidConfStubs
 
         public member GetMember(int index)
         {
-            if (index < 0 || index >= members.Count)
-            {
-                throw new COMException("Index out of range.", (int) vcwReturnCodeEnum.VCWRET_INDEX_OUT_OF_RANGE);
-            }
-            return members[index];
+            return StandInCollection.At(members, index);
         }
 
         #region What the remote side starts

@@ -9,11 +9,12 @@ namespace VidConfStubs
 {
     public sealed class VidConfCamCtrlStandIn : StandInComObject, VidConfCamCtrl
     {
+        const int PanAxis = 0, ZoomAxis = 1;
         readonly Dictionary<int, int> states = new Dictionary<int, int>();
         readonly Dictionary<int, int[]> positions = new Dictionary<int, int[]>();
+        readonly int[] position = new int[2], direction = new int[2], speed = new int[2];
         object member;
         object manager;
-        int moveDirection, moveSpeed, zoomDirection, zoomSpeed;
 
         public VidConfCamCtrlStandIn() : base(typeof(_IVidConfCamCtrlEvents))
         {
@@ -22,15 +23,11 @@ namespace VidConfStubs
         /// <summary>The capabilities that the camera reports, by capability id.</summary>
         public Dictionary<int, int> Capabilities { get; } = new Dictionary<int, int>();
 
-        public int Pan { get; private set; }
+        public int Pan => position[PanAxis];
 
-        public int Zoom { get; private set; }
+        public int Zoom => position[ZoomAxis];
 
         public bool RemoteControlEnabled { get; private set; }
-
-        public bool Moving => moveSpeed != 0;
-
-        public bool Zooming => zoomSpeed != 0;
 
         /// <summary>The camera is set up, and Ready raised, once both member and manager are set.</summary>
         public void SetMember(object pUnknown)
@@ -47,31 +44,22 @@ namespace VidConfStubs
 
         public void StartMoving(int direction, int speed)
         {
-            Check(speed > 0 && direction != 0);
-            moveDirection = direction;
-            moveSpeed = speed;
+            Start(PanAxis, direction, speed);
         }
 
-        /// <summary>The pan moves one step of the speed in the direction given to StartMoving.</summary>
         public void StopMoving()
         {
-            Check(Moving, vcwReturnCodeEnum.VCWRET_INVALID_STATE);
-            Pan += System.Math.Sign(moveDirection) * moveSpeed;
-            moveSpeed = 0;
+            Stop(PanAxis);
         }
 
         public void StartZooming(int direction, int speed)
         {
-            Check(speed > 0 && direction != 0);
-            zoomDirection = direction;
-            zoomSpeed = speed;
+            Start(ZoomAxis, direction, speed);
         }
 
         public void StopZooming()
         {
-            Check(Zooming, vcwReturnCodeEnum.VCWRET_INVALID_STATE);
-            Zoom += System.Math.Sign(zoomDirection) * zoomSpeed;
-            zoomSpeed = 0;
+            Stop(ZoomAxis);
         }
 
         public void SetCamState(int stateId, int stateValue)
@@ -94,16 +82,15 @@ namespace VidConfStubs
 
         public void MoveCamToPosition(int positionId)
         {
-            int[] position;
-            Check(positions.TryGetValue(positionId, out position), vcwReturnCodeEnum.VCWRET_OBJ_UNKNOWN);
-            Pan = position[0];
-            Zoom = position[1];
+            int[] stored;
+            Check(positions.TryGetValue(positionId, out stored), vcwReturnCodeEnum.VCWRET_OBJ_UNKNOWN);
+            stored.CopyTo(position, 0);
         }
 
         public void StoreCamPosition(int positionId)
         {
             Check(true);
-            positions[positionId] = new[] { Pan, Zoom };
+            positions[positionId] = (int[]) position.Clone();
         }
 
         public void EnableRemoteCamCtrl(bool enableCtrl)
@@ -116,6 +103,21 @@ namespace VidConfStubs
         {
             add => Events<_IVidConfCamCtrlEvents_Event>().Ready += value;
             remove => Events<_IVidConfCamCtrlEvents_Event>().Ready -= value;
+        }
+
+        void Start(int axis, int direction, int speed)
+        {
+            Check(speed > 0 && direction != 0);
+            this.direction[axis] = direction;
+            this.speed[axis] = speed;
+        }
+
+        /// <summary>The axis moves one step of the speed in the direction that Start was given.</summary>
+        void Stop(int axis)
+        {
+            Check(speed[axis] != 0, vcwReturnCodeEnum.VCWRET_INVALID_STATE);
+            position[axis] += System.Math.Sign(direction[axis]) * speed[axis];
+            speed[axis] = 0;
         }
 
         void RaiseReadyWhenSetUp()
