@@ -1,7 +1,6 @@
 // Stand-in for the native component's DataConference coclass, which is its DataConference2 too
 // (IDataConference2 is obtained by casting the conference object). It hands out the stand-ins for
 // file transfer, the present-and-share GUI and application sharing of its conference.
-using System.Runtime.InteropServices;
 using VidConfWrapLib;
 
 namespace VidConfStubs
