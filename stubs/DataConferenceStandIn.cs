@@ -80,6 +80,9 @@ namespace VidConfStubs
             {
                 appSharing = false;
                 ApplicationSharing.ChangeState(tagEASState.AS_STATE_UNINITIALIZED);
+                tagEDcAppSharingDownReason appSharingReason = reason == tagEDcDownReason.DC_DOWN_NO_ERROR
+                    ? tagEDcAppSharingDownReason.DC_DOWN_APP_SHARING_NO_ERROR : tagEDcAppSharingDownReason.DC_DOWN_APP_SHARING_ERROR;
+                Raise<IDataConferenceEvents>(e => e.AppSharingDown(appSharingReason));
             }
             Raise<IDataConferenceEvents>(e => e.DataConferenceDown(reason));
             Raise<IDataConference2Events>(e => e.DcDown());

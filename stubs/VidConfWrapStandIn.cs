@@ -37,6 +37,7 @@ namespace VidConfStubs
         readonly Dictionary<string, int> registeredChannelIds = new Dictionary<string, int>();
         readonly List<VidConfWrap> clients = new List<VidConfWrap>();
         string caller;
+        int? rejectReason;
         bool onHold;
         bool channelCreated;
 
@@ -103,7 +104,8 @@ namespace VidConfStubs
             return true;
         }
 
-        /// <summary>Calls Address; the remote side rings and accepts at once.</summary>
+        /// <summary>Calls Address; the remote side rings and accepts at once, or rejects when
+        /// RemoteRejectNextCall asked it to.</summary>
         public bool Call(string Address, int AddressType, string AddCallInfo)
         {
             if (State != vcwControlStateEnum.ST_READY || string.IsNullOrEmpty(Address) || !Enum.IsDefined(typeof(vcwAddressTypeEnum), AddressType)
@@ -115,6 +117,14 @@ namespace VidConfStubs
             string ip = AddressType == (int) vcwAddressTypeEnum.AT_IP_ADDRESS ? Address : "";
             Notify(null, e => e.Proceeding(Address));
             Notify(e => e.Ringing(Address, ""), e => e.Ringing(Address, Server ?? "", ip, "", ""));
+            if (rejectReason.HasValue)
+            {
+                int reason = rejectReason.Value;
+                rejectReason = null;
+                State = vcwControlStateEnum.ST_READY;
+                Notify(e => e.Rejected(reason), e => e.Rejected(reason, Address));
+                return true;
+            }
             caller = Address;
             State = vcwControlStateEnum.ST_IN_CONFERENCE;
             Notify(e => e.Accepted(), e => e.Accepted(Address));
@@ -462,6 +472,12 @@ namespace VidConfStubs
             return true;
         }
 
+        /// <summary>The remote side will reject the next outgoing call with this reason.</summary>
+        public void RemoteRejectNextCall(int Reason)
+        {
+            rejectReason = Reason;
+        }
+
         public void RemoteMemberJoined(string memberId)
         {
             Notify(null, e => e.MemberJoined(memberId));
@@ -498,6 +514,45 @@ namespace VidConfStubs
             bool reject = false;
             Notify(null, e => e.MasterModeRequested(requestingInstance, requestType, ref reject));
             return reject;
+        }
+
+        public void ServerResumesMasterMode()
+        {
+            Notify(null, e => e.MasterModeResumed());
+        }
+
+        /// <summary>The network estimation finishes with the caller's figures; the stand-in
+        /// measures nothing.</summary>
+        public void RemoteNetworkEstimationFinished(int nSourceReceiveBitRate, int nSourceReceiveChannnel, int nDestinationReceiveBitRate, int nDestinationReceiveChannel, int nRenegotiatReceiveBitRate)
+        {
+            Notify(null, e => e.NetworkEstimationFinished(nSourceReceiveBitRate, nSourceReceiveChannnel, nDestinationReceiveBitRate, nDestinationReceiveChannel, nRenegotiatReceiveBitRate));
+        }
+
+        /// <summary>A transfer of the call fails; false when no conference runs.</summary>
+        public bool RemoteCallTransferFailed(int dwReason, string strCalledParty)
+        {
+            if (State != vcwControlStateEnum.ST_IN_CONFERENCE)
+            {
+                return false;
+            }
+            Notify(null, e => e.CallTransferFailed(dwReason, strCalledParty));
+            return true;
+        }
+
+        /// <summary>The call's destination changes; false when no conference runs.</summary>
+        public bool RemoteCallDestinationChanged(string strNewDest)
+        {
+            if (State != vcwControlStateEnum.ST_IN_CONFERENCE)
+            {
+                return false;
+            }
+            Notify(null, e => e.CallDestinationChanged(strNewDest));
+            return true;
+        }
+
+        public void ServerRequestsLogonSignature(string strStringToSign)
+        {
+            Notify(null, e => e.LogonSignatureRequest(strStringToSign));
         }
 
         /// <summary>The server refuses the user who logged on.</summary>
