@@ -6,10 +6,11 @@ namespace VidConfWrapLib
     using System.Threading;
 
     /// <summary>
-    /// The cleanup that each event provider's Dispose runs through its Finalize. Under the lock on
-    /// the provider, a connected provider unadvises every sink still in its list by the sink's
-    /// cookie and releases the connection point; the provider is left unconnected, so a later add
-    /// looks the connection point up again.
+    /// The cleanup that each event provider's destructor runs, on Dispose or when the collector
+    /// reclaims a provider that was never disposed. Under the lock on the provider, a connected
+    /// provider unadvises every sink still in its list by the sink's cookie and releases the
+    /// connection point; the provider is left unconnected, so a later add looks the connection
+    /// point up again.
     /// </summary>
     internal static class EventProviderCleanup
     {
@@ -41,12 +42,9 @@ namespace VidConfWrapLib
         }
     }
 
-    // The Dispose of these five calls this.Finalize(), which C# allows only for a method of that
-    // name; the warning that such a method is no destructor (CS0465) is expected.
-#pragma warning disable 0465
     internal sealed partial class _IVidConfWrap3Events_EventProvider
     {
-        private void Finalize()
+        ~_IVidConfWrap3Events_EventProvider()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((_IVidConfWrap3Events_SinkHelper) sinkHelper).m_dwCookie);
         }
@@ -54,7 +52,7 @@ namespace VidConfWrapLib
 
     internal sealed partial class IApplicationSharingEvents_EventProvider
     {
-        private void Finalize()
+        ~IApplicationSharingEvents_EventProvider()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((IApplicationSharingEvents_SinkHelper) sinkHelper).m_dwCookie);
         }
@@ -62,7 +60,7 @@ namespace VidConfWrapLib
 
     internal sealed partial class _IVidConfWrapEvents_EventProvider
     {
-        private void Finalize()
+        ~_IVidConfWrapEvents_EventProvider()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((_IVidConfWrapEvents_SinkHelper) sinkHelper).m_dwCookie);
         }
@@ -70,7 +68,7 @@ namespace VidConfWrapLib
 
     internal sealed partial class IDataConference2Events_EventProvider
     {
-        private void Finalize()
+        ~IDataConference2Events_EventProvider()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((IDataConference2Events_SinkHelper) sinkHelper).m_dwCookie);
         }
@@ -78,15 +76,11 @@ namespace VidConfWrapLib
 
     internal sealed partial class IFileTransferEvents_EventProvider
     {
-        private void Finalize()
+        ~IFileTransferEvents_EventProvider()
         {
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((IFileTransferEvents_SinkHelper) sinkHelper).m_dwCookie);
         }
     }
-#pragma warning restore 0465
-
-    // The Dispose of these four reaches the destructor as object.Finalize by reflection; the
-    // collector runs it for a provider that was never disposed.
     internal sealed partial class IDataConferenceEvents_EventProvider
     {
         ~IDataConferenceEvents_EventProvider()

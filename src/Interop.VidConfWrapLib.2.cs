@@ -80,7 +80,7 @@ namespace VidConfWrapLib {
             {
                 // The count is read once. The loop never reads past a removal because it breaks
                 // right after RemoveAt.
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -150,7 +150,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -206,7 +206,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -262,7 +262,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -318,7 +318,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -373,7 +373,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -428,7 +428,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -483,7 +483,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -537,7 +537,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -591,7 +591,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -645,7 +645,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -700,7 +700,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -754,7 +754,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -808,7 +808,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -863,7 +863,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -917,7 +917,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -971,7 +971,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -1025,7 +1025,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -1079,7 +1079,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -1133,7 +1133,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -1187,7 +1187,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -1241,7 +1241,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -1295,7 +1295,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -1350,7 +1350,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -1404,7 +1404,7 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     _IVidConfWrap3Events_SinkHelper sinkHelper = (_IVidConfWrap3Events_SinkHelper) m_aEventSinkHelpers[index];
@@ -1440,9 +1440,10 @@ namespace VidConfWrapLib {
 
         public void Dispose()
         {
-            // Finalize is called directly and then suppressed. Its body runs on this call and not
-            // a second time when the collector reclaims the object.
-            this.Finalize();
+            // The finalizer is reached through reflection, as C# allows no direct call, and then
+            // suppressed. Its body runs on this call and not a second time when the collector
+            // reclaims the object.
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

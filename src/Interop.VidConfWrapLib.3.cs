@@ -22,11 +22,11 @@ namespace VidConfWrapLib {
             m_ConnectionPointContainer = ((UCOMIConnectionPointContainer)(eventSource));
         }
         /// <summary>
-        /// Dispose calls Finalize and then suppresses finalization so the cleanup runs once rather
-        /// than again on the finalizer thread.
+        /// Dispose calls the finalizer through reflection and then suppresses finalization so the
+        /// cleanup runs once rather than again on the finalizer thread.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         private void Init() {
@@ -70,9 +70,8 @@ namespace VidConfWrapLib {
             System.Threading.Monitor.Enter(this);
             try {
                 // If no handler was ever added, or the last one was already removed,
-                // m_aEventSinkHelpers is null here and reading Count throws
-                // NullReferenceException.
-                int count = m_aEventSinkHelpers.Count;
+                // m_aEventSinkHelpers is null here, the count is 0 and nothing is done.
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 for (int i=0; i<count; i++) {
                     IApplicationSharingEvents_SinkHelper sinkHelper = ((IApplicationSharingEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     // Only the first sink whose delegate equals the handler is removed, so a
@@ -114,7 +113,7 @@ namespace VidConfWrapLib {
         public void remove_MemberLeft(IApplicationSharingEvents_MemberLeftEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 for (int i=0; i<count; i++) {
                     IApplicationSharingEvents_SinkHelper sinkHelper = ((IApplicationSharingEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if (null != sinkHelper.m_MemberLeftDelegate && true == sinkHelper.m_MemberLeftDelegate.Equals(handler)) {
@@ -148,7 +147,7 @@ namespace VidConfWrapLib {
         public void remove_MemberJoined(IApplicationSharingEvents_MemberJoinedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 for (int i=0; i<count; i++) {
                     IApplicationSharingEvents_SinkHelper sinkHelper = ((IApplicationSharingEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if (null != sinkHelper.m_MemberJoinedDelegate && true == sinkHelper.m_MemberJoinedDelegate.Equals(handler)) {
@@ -182,7 +181,7 @@ namespace VidConfWrapLib {
         public void remove_ControlStateUpdate(IApplicationSharingEvents_ControlStateUpdateEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 for (int i=0; i<count; i++) {
                     IApplicationSharingEvents_SinkHelper sinkHelper = ((IApplicationSharingEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if (null != sinkHelper.m_ControlStateUpdateDelegate && true == sinkHelper.m_ControlStateUpdateDelegate.Equals(handler)) {
@@ -216,7 +215,7 @@ namespace VidConfWrapLib {
         public void remove_OnControlRequest(IApplicationSharingEvents_OnControlRequestEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 for (int i=0; i<count; i++) {
                     IApplicationSharingEvents_SinkHelper sinkHelper = ((IApplicationSharingEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if (null != sinkHelper.m_OnControlRequestDelegate && true == sinkHelper.m_OnControlRequestDelegate.Equals(handler)) {

@@ -1,6 +1,7 @@
 namespace VidConfWrapLib {
     using System;
     using System.Collections;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
@@ -199,7 +200,7 @@ namespace VidConfWrapLib {
             try {
                 // The count is read before any removal. Once one sink is removed, a count of 1
                 // here means the list is now empty.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 // With no sinks recorded, the loop body never runs.
                 if (0 < count) {
@@ -267,7 +268,7 @@ namespace VidConfWrapLib {
         public void remove_DataReceived(_IVidConfWrapEvents_DataReceivedEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -319,7 +320,7 @@ namespace VidConfWrapLib {
         public void remove_DataChannelRejected(_IVidConfWrapEvents_DataChannelRejectedEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -371,7 +372,7 @@ namespace VidConfWrapLib {
         public void remove_DataChannelClosed(_IVidConfWrapEvents_DataChannelClosedEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -423,7 +424,7 @@ namespace VidConfWrapLib {
         public void remove_DataChannelCreated(_IVidConfWrapEvents_DataChannelCreatedEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -475,7 +476,7 @@ namespace VidConfWrapLib {
         public void remove_OptimizePerformanceProgress(_IVidConfWrapEvents_OptimizePerformanceProgressEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -527,7 +528,7 @@ namespace VidConfWrapLib {
         public void remove_Ringing(_IVidConfWrapEvents_RingingEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -579,7 +580,7 @@ namespace VidConfWrapLib {
         public void remove_ServerError(_IVidConfWrapEvents_ServerErrorEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -631,7 +632,7 @@ namespace VidConfWrapLib {
         public void remove_LoggedOut(_IVidConfWrapEvents_LoggedOutEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -683,7 +684,7 @@ namespace VidConfWrapLib {
         public void remove_LoggedOn(_IVidConfWrapEvents_LoggedOnEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -735,7 +736,7 @@ namespace VidConfWrapLib {
         public void remove_ConferenceClosed(_IVidConfWrapEvents_ConferenceClosedEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -787,7 +788,7 @@ namespace VidConfWrapLib {
         public void remove_Rejected(_IVidConfWrapEvents_RejectedEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -839,7 +840,7 @@ namespace VidConfWrapLib {
         public void remove_Accepted(_IVidConfWrapEvents_AcceptedEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -891,7 +892,7 @@ namespace VidConfWrapLib {
         public void remove_IncomingCall(_IVidConfWrapEvents_IncomingCallEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -943,7 +944,7 @@ namespace VidConfWrapLib {
         public void remove_Ready(_IVidConfWrapEvents_ReadyEventHandler value) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 if (0 < count) {
                     do {
@@ -984,7 +985,7 @@ namespace VidConfWrapLib {
         /// finalizer thread.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -56,6 +56,7 @@ namespace VidConfWrapLib
     using System.Runtime.InteropServices;
     using System.Collections;
     using System;
+    using System.Reflection;
 
     internal sealed partial class IDataConference2Events_EventProvider : IDataConference2Events_Event, IDisposable
     {
@@ -121,7 +122,7 @@ namespace VidConfWrapLib
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     IDataConference2Events_SinkHelper helper = (IDataConference2Events_SinkHelper) this.m_aEventSinkHelpers[index];
@@ -184,7 +185,7 @@ namespace VidConfWrapLib
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     IDataConference2Events_SinkHelper helper = (IDataConference2Events_SinkHelper) this.m_aEventSinkHelpers[index];
@@ -225,7 +226,7 @@ namespace VidConfWrapLib
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -335,6 +336,7 @@ namespace VidConfWrapLib
     using System.Runtime.InteropServices;
     using System.Collections;
     using System;
+    using System.Reflection;
 
     internal sealed partial class IFileTransferEvents_EventProvider : IFileTransferEvents_Event, IDisposable
     {
@@ -382,7 +384,7 @@ namespace VidConfWrapLib
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
@@ -439,7 +441,7 @@ namespace VidConfWrapLib
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
@@ -491,7 +493,7 @@ namespace VidConfWrapLib
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
@@ -543,7 +545,7 @@ namespace VidConfWrapLib
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
@@ -595,7 +597,7 @@ namespace VidConfWrapLib
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
@@ -647,7 +649,7 @@ namespace VidConfWrapLib
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
@@ -682,7 +684,7 @@ namespace VidConfWrapLib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

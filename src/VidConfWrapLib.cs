@@ -137,7 +137,7 @@ namespace VidConfWrapLib
                 Monitor.Enter(this);
                 try
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         IDataConferenceEvents_SinkHelper helper = (IDataConferenceEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -203,7 +203,7 @@ namespace VidConfWrapLib
                 Monitor.Enter(this);
                 try
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         IDataConferenceEvents_SinkHelper helper = (IDataConferenceEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -259,7 +259,7 @@ namespace VidConfWrapLib
                 Monitor.Enter(this);
                 try
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         IDataConferenceEvents_SinkHelper helper = (IDataConferenceEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -315,7 +315,7 @@ namespace VidConfWrapLib
                 Monitor.Enter(this);
                 try
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         IDataConferenceEvents_SinkHelper helper = (IDataConferenceEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -447,7 +447,7 @@ namespace VidConfWrapLib
                 Monitor.Enter(this);
                 try
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         _IVidConfCamCtrlEvents_SinkHelper helper = (_IVidConfCamCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -586,7 +586,7 @@ namespace VidConfWrapLib
                 Monitor.Enter(this);
                 try
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         IDesktopSharingEvents_SinkHelper helper = (IDesktopSharingEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -642,7 +642,7 @@ namespace VidConfWrapLib
                 Monitor.Enter(this);
                 try
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         IDesktopSharingEvents_SinkHelper helper = (IDesktopSharingEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -766,7 +766,7 @@ namespace VidConfWrapLib
                 Monitor.Enter(this);
                 try
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         IPresentAndShareGUIEvents_SinkHelper helper = (IPresentAndShareGUIEvents_SinkHelper) this.m_aEventSinkHelpers[i];

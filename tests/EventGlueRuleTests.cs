@@ -4,6 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Threading;
 using VidConfStubs;
 using Xunit;
 
@@ -60,6 +61,7 @@ namespace VidConfWrapLib.Tests
             remove.Invoke(standIn, new object[] { second });
             Assert.Empty(point.Cookies);
             Assert.Equal(0, point.References);
+            remove.Invoke(standIn, new object[] { second });
 
             add.Invoke(standIn, new object[] { first });
             Assert.Equal(2, point.Lookups);
@@ -79,6 +81,29 @@ namespace VidConfWrapLib.Tests
             Assert.NotEmpty(point.Cookies);
 
             standIn.Dispose();
+
+            Assert.Empty(point.Cookies);
+            Assert.Equal(0, point.References);
+        }
+
+        [Theory]
+        [MemberData(nameof(EventInterfaces))]
+        public void AProviderNeverDisposed_UnadvisesItsSinksWhenCollected(Type eventInterface)
+        {
+            StandInComObject standIn = StandIns[eventInterface]();
+            StandInConnectionPoint point = ConnectionPointOf(standIn, eventInterface);
+            var thread = new Thread(() =>
+            {
+                object provider = StandInComObject.CreateEventProvider(eventInterface, standIn);
+                MethodInfo add = eventInterface.GetMethods().First(m => m.Name.StartsWith("add_", StringComparison.Ordinal));
+                add.Invoke(provider, new object[] { Handler(add) });
+            });
+            thread.Start();
+            thread.Join();
+            Assert.Single(point.Cookies);
+
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
 
             Assert.Empty(point.Cookies);
             Assert.Equal(0, point.References);
