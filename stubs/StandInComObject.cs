@@ -21,14 +21,15 @@ namespace VidConfStubs
         readonly Dictionary<Type, object> providers = new Dictionary<Type, object>();
 
         /// <summary>
-        /// At exit every COM object is released: the providers still there are disposed, and those
-        /// already collected are finalized, while their connection points can still be called.
-        /// Left to the runtime's shutdown, a provider's finalizer could run after the connection
-        /// point's wrapper had been released, and Mono aborts on such a call.
+        /// At exit, or when the application domain is unloaded (as a test runner does), every COM
+        /// object is released: the providers still there are disposed, and those already collected
+        /// are finalized, while their connection points can still be called. Left to the runtime's
+        /// shutdown, a provider's finalizer could run after the connection point's wrapper had been
+        /// released, and Mono aborts on such a call.
         /// </summary>
         static StandInComObject()
         {
-            AppDomain.CurrentDomain.ProcessExit += (sender, e) =>
+            EventHandler releaseAll = (sender, e) =>
             {
                 lock (allProviders)
                 {
@@ -40,6 +41,8 @@ namespace VidConfStubs
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
             };
+            AppDomain.CurrentDomain.ProcessExit += releaseAll;
+            AppDomain.CurrentDomain.DomainUnload += releaseAll;
         }
 
         protected StandInComObject(params Type[] sourceInterfaces)
