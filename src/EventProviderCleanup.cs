@@ -81,6 +81,7 @@ namespace VidConfWrapLib
             EventProviderCleanup.Disconnect(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sinkHelper => ((IFileTransferEvents_SinkHelper) sinkHelper).m_dwCookie);
         }
     }
+
     internal sealed partial class IDataConferenceEvents_EventProvider
     {
         ~IDataConferenceEvents_EventProvider()
