@@ -7,13 +7,13 @@ namespace VidConfWrapLib
     using stdole;
 
     /// <summary>
-    /// Early-bound vtable interface: InterfaceType 1 means IUnknown-only, so method order here must
-    /// match the native vtable exactly; reordering breaks every call.
+    /// Early-bound vtable interface: InterfaceIsIUnknown means IUnknown-only, so method order here
+    /// must match the native vtable exactly; reordering breaks every call.
     /// </summary>
     [ComImport]
     [GuidAttribute("A73D4064-76DE-4780-A0E0-1E019F4AA405")]
-    [InterfaceTypeAttribute((short) 1)]
-    [TypeLibTypeAttribute((short) 256)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FOleAutomation)]
     public interface IVidConfWrapClient
     {
         /// <summary>

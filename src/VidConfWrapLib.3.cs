@@ -15,7 +15,7 @@ namespace VidConfWrapLib
 	/// Events arrive through IDispatch.Invoke and are bound by DispId, not by name or declaration
 	/// order. Renumbering a DispId silently disconnects that event from the COM server.
 	/// </summary>
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("80ED0EA3-B839-4BA1-908F-FEBBCE98CC72")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
@@ -180,7 +180,7 @@ namespace VidConfWrapLib
 	/// The newer event interface of the component. Its DispIds are not known here, so none are
 	/// declared.
 	/// </summary>
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("A0A9BF05-E840-427B-82F6-12BF9E03AFEF")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
