@@ -35,7 +35,7 @@ namespace VidConfWrapLib {
             // If this call throws, neither field is assigned and the provider stays uninitialized,
             // so the next add tries the lookup again.
             m_ConnectionPointContainer.FindConnectionPoint(ref g_IID__IVidConfWrap3Events, out pcp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint) pcp;
+            m_ConnectionPoint = pcp;
             // A fresh list is created each time the connection point is looked up, matching the
             // fresh point that has no advises yet.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -35,7 +35,7 @@ namespace VidConfWrapLib {
             // byte table is kept exactly as written and must not be edited.
             System.Guid eventsGuid = new System.Guid(new byte[] { (byte)103, (byte)190, (byte)165, (byte)147, (byte)31, (byte)197, (byte)18, (byte)66, (byte)136, (byte)198, (byte)225, (byte)200, (byte)252, (byte)137, (byte)6, (byte)165 });
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(connectionPoint));
+            m_ConnectionPoint = connectionPoint;
             // The list starts empty here and is set back to null when the last sink is removed,
             // never merely cleared.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -78,7 +78,7 @@ namespace VidConfWrapLib
             // connection point for it, or no sink can be advised.
             Guid uuid = new Guid(new byte[] { 0x3e, 0x61, 0, 0x83, 0xa6, 0xad, 0x71, 0x4e, 0x9f, 0x5d, 0xc3, 100, 0x89, 7, 40, 0x10 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out point);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             // A new helper list is created together with each new connection point, so the list
             // and the connection point are always created or cleared as a pair.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -130,7 +130,7 @@ namespace VidConfWrapLib
                     // target and method as the one registered, not only when it is the same
                     // delegate instance. Only the first match is removed. A handler added twice
                     // needs two removals.
-                    if (helper.m_DcDownDelegate != null && ((Delegate) helper.m_DcDownDelegate).Equals(eventHandler))
+                    if (helper.m_DcDownDelegate != null && helper.m_DcDownDelegate.Equals(eventHandler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         // Unadvise uses the cookie that Advise returned for this helper. The
@@ -191,7 +191,7 @@ namespace VidConfWrapLib
                     IDataConference2Events_SinkHelper helper = (IDataConference2Events_SinkHelper) this.m_aEventSinkHelpers[index];
                     // Only helpers that carry a DcReady handler can match here. A helper created
                     // for DcDown has a null field for this event, so it is skipped.
-                    if (helper.m_DcReadyDelegate != null && ((Delegate) helper.m_DcReadyDelegate).Equals(eventHandler))
+                    if (helper.m_DcReadyDelegate != null && helper.m_DcReadyDelegate.Equals(eventHandler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -350,7 +350,7 @@ namespace VidConfWrapLib
             // interface that this provider's sinks implement.
             Guid uuid = new Guid(new byte[] { 0x26, 190, 0x45, 0x7d, 0x3d, 0x74, 0x94, 70, 0x95, 0xb2, 0xce, 0x8b, 60, 0x48, 0xcd, 0x3f });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out point);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -390,7 +390,7 @@ namespace VidConfWrapLib
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                     // Delegate.Equals matches by target and method. The first matching helper is
                     // detached and the search stops.
-                    if (helper.m_FileTransferAbortedDelegate != null && ((Delegate) helper.m_FileTransferAbortedDelegate).Equals(eventHandler))
+                    if (helper.m_FileTransferAbortedDelegate != null && helper.m_FileTransferAbortedDelegate.Equals(eventHandler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -445,7 +445,7 @@ namespace VidConfWrapLib
                 for (int index = 0; index < count; index++)
                 {
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (helper.m_FileTransferCompletedDelegate != null && ((Delegate) helper.m_FileTransferCompletedDelegate).Equals(eventHandler))
+                    if (helper.m_FileTransferCompletedDelegate != null && helper.m_FileTransferCompletedDelegate.Equals(eventHandler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -497,7 +497,7 @@ namespace VidConfWrapLib
                 for (int index = 0; index < count; index++)
                 {
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (helper.m_FileTransferProgressDelegate != null && ((Delegate) helper.m_FileTransferProgressDelegate).Equals(eventHandler))
+                    if (helper.m_FileTransferProgressDelegate != null && helper.m_FileTransferProgressDelegate.Equals(eventHandler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -549,7 +549,7 @@ namespace VidConfWrapLib
                 for (int index = 0; index < count; index++)
                 {
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (helper.m_FileTransferStartedDelegate != null && ((Delegate) helper.m_FileTransferStartedDelegate).Equals(eventHandler))
+                    if (helper.m_FileTransferStartedDelegate != null && helper.m_FileTransferStartedDelegate.Equals(eventHandler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -601,7 +601,7 @@ namespace VidConfWrapLib
                 for (int index = 0; index < count; index++)
                 {
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (helper.m_MemberLeftDelegate != null && ((Delegate) helper.m_MemberLeftDelegate).Equals(eventHandler))
+                    if (helper.m_MemberLeftDelegate != null && helper.m_MemberLeftDelegate.Equals(eventHandler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -653,7 +653,7 @@ namespace VidConfWrapLib
                 for (int index = 0; index < count; index++)
                 {
                     IFileTransferEvents_SinkHelper helper = (IFileTransferEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (helper.m_MemberJoinedDelegate != null && ((Delegate) helper.m_MemberJoinedDelegate).Equals(eventHandler))
+                    if (helper.m_MemberJoinedDelegate != null && helper.m_MemberJoinedDelegate.Equals(eventHandler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -92,7 +92,7 @@ namespace VidConfWrapLib
             // This lookup is deferred until the first handler is added, so a provider that never
             // gets a subscriber never queries the container.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid2, out point);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)point;
+            this.m_ConnectionPoint = point;
             // A fresh list is created each time Init runs, because the last remove sets the list
             // to null along with the connection point.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -414,7 +414,7 @@ namespace VidConfWrapLib
                 0x30, 0x2f, 0xf6, 2, 0x7b, 0x8d, 0x3d, 0x43, 0xa8, 0x30, 0x17, 0x66, 0x7a, 0xc0, 0x38, 0xb1
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid2, out point);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -553,7 +553,7 @@ namespace VidConfWrapLib
                 0x56, 0xc4, 0x52, 0x36, 0x5f, 0x91, 0x55, 0x45, 130, 5, 0xa9, 0x93, 0x71, 0x93, 2, 250
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid2, out point);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -733,7 +733,7 @@ namespace VidConfWrapLib
                 5, 0x5b, 0x5c, 0xc6, 0x16, 0x1c, 0x29, 70, 0x98, 0xd7, 0x5e, 0x76, 0xfe, 0xab, 0xdb, 0x17
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid2, out point);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
