@@ -311,13 +311,13 @@ namespace VidConfWrapLib {
         /// The four integers and the flag are passed through unchanged; this class does not
         /// interpret them.
         /// </summary>
-        public void OptimizePerformanceProgress(int value1,int value2,int value3,int value4,bool flag) {
+        public void OptimizePerformanceProgress(int currentTest,int test,int currentStep,int steps,bool done) {
             if (null != m_OptimizePerformanceProgressDelegate)
-                m_OptimizePerformanceProgressDelegate(value1,value2,value3,value4,flag);
+                m_OptimizePerformanceProgressDelegate(currentTest,test,currentStep,steps,done);
         }
-        public void Ringing(System.String first,System.String second) {
+        public void Ringing(System.String lastName,System.String firstName) {
             if (null != m_RingingDelegate)
-                m_RingingDelegate(first,second);
+                m_RingingDelegate(lastName,firstName);
         }
         public void ServerError(int errorCode) {
             if (null != m_ServerErrorDelegate)

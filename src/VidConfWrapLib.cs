@@ -15,13 +15,13 @@ namespace VidConfWrapLib
     public sealed class IDataConferenceEvents_SinkHelper : IDataConferenceEvents
     {
         // Methods
-        public void AppSharingDown(tagEDcAppSharingDownReason a)
+        public void AppSharingDown(tagEDcAppSharingDownReason eCode)
         {
             // Null checks are needed because each helper has only one delegate set and still
             // receives all events of the interface.
             if (this.m_AppSharingDownDelegate != null)
             {
-                this.m_AppSharingDownDelegate(a);
+                this.m_AppSharingDownDelegate(eCode);
             }
         }
 
@@ -33,11 +33,11 @@ namespace VidConfWrapLib
             }
         }
 
-        public void DataConferenceDown(tagEDcDownReason a)
+        public void DataConferenceDown(tagEDcDownReason eCode)
         {
             if (this.m_DataConferenceDownDelegate != null)
             {
-                this.m_DataConferenceDownDelegate(a);
+                this.m_DataConferenceDownDelegate(eCode);
             }
         }
 
@@ -86,12 +86,12 @@ namespace VidConfWrapLib
             // These sixteen bytes follow the Guid(byte[]) layout, where the first three fields are
             // little-endian. They give the interface ID of the event interface whose connection
             // point is requested.
-            Guid guid2 = new Guid(new byte[] { 
+            Guid guid = new Guid(new byte[] { 
                 0xfe, 0xe9, 0xb3, 0xb8, 0x88, 0xba, 0x55, 0x4e, 0x88, 0xdd, 0x93, 230, 0xf5, 4, 0xc5, 0x2e
              });
             // This lookup is deferred until the first handler is added, so a provider that never
             // gets a subscriber never queries the container.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid2, out point);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
             this.m_ConnectionPoint = point;
             // A fresh list is created each time Init runs, because the last remove sets the list
             // to null along with the connection point.
@@ -114,7 +114,7 @@ namespace VidConfWrapLib
                     {
                         this.Init();
                     }
-                    int num;
+                    int cookie;
                     // Each handler gets its own sink helper and its own Advise call, so every
                     // registration carries a separate cookie. The connection point delivers every
                     // event of the interface to each helper, but only one delegate field is set
@@ -122,8 +122,8 @@ namespace VidConfWrapLib
                     IDataConferenceEvents_SinkHelper helper = new IDataConferenceEvents_SinkHelper();
                     // Advise comes before the helper is stored, so if it throws, no helper is left
                     // in the list without a valid cookie.
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_AppSharingDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -185,11 +185,11 @@ namespace VidConfWrapLib
                     {
                         this.Init();
                     }
-                    int num;
+                    int cookie;
                     IDataConferenceEvents_SinkHelper helper = new IDataConferenceEvents_SinkHelper();
                     // Each handler is advised separately; see the same pattern in AppSharingDown.
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_AppSharingReadyDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -241,11 +241,11 @@ namespace VidConfWrapLib
                     {
                         this.Init();
                     }
-                    int num;
+                    int cookie;
                     IDataConferenceEvents_SinkHelper helper = new IDataConferenceEvents_SinkHelper();
                     // Each handler is advised separately with its own cookie.
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_DataConferenceDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -297,11 +297,11 @@ namespace VidConfWrapLib
                     {
                         this.Init();
                     }
-                    int num;
+                    int cookie;
                     IDataConferenceEvents_SinkHelper helper = new IDataConferenceEvents_SinkHelper();
                     // Each handler is advised separately with its own cookie.
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_DataConferenceReadyDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -356,9 +356,9 @@ namespace VidConfWrapLib
         /// connection-point container. No connection point is looked up until the first handler is
         /// added.
         /// </summary>
-        public IDataConferenceEvents_EventProvider(object A_0)
+        public IDataConferenceEvents_EventProvider(object eventSource)
         {
-            this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer) A_0;
+            this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer) eventSource;
         }
 
         // Fields
@@ -379,12 +379,12 @@ namespace VidConfWrapLib
     public sealed class _IVidConfCamCtrlEvents_SinkHelper : _IVidConfCamCtrlEvents
     {
         // Methods
-        public void Ready(bool a)
+        public void Ready(bool Result)
         {
             // Checked for null so a helper with no handler ignores the event instead of throwing.
             if (this.m_ReadyDelegate != null)
             {
-                this.m_ReadyDelegate(a);
+                this.m_ReadyDelegate(Result);
             }
         }
 
@@ -410,10 +410,10 @@ namespace VidConfWrapLib
             UCOMIConnectionPoint point;
             // The bytes use the Guid(byte[]) layout and name the camera event interface's
             // connection point.
-            Guid guid2 = new Guid(new byte[] { 
+            Guid guid = new Guid(new byte[] { 
                 0x30, 0x2f, 0xf6, 2, 0x7b, 0x8d, 0x3d, 0x43, 0xa8, 0x30, 0x17, 0x66, 0x7a, 0xc0, 0x38, 0xb1
              });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid2, out point);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
             this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -429,11 +429,11 @@ namespace VidConfWrapLib
                     {
                         this.Init();
                     }
-                    int num;
+                    int cookie;
                     _IVidConfCamCtrlEvents_SinkHelper helper = new _IVidConfCamCtrlEvents_SinkHelper();
                     // One Advise per handler, so removing one handler leaves the others connected.
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_ReadyDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -483,9 +483,9 @@ namespace VidConfWrapLib
             GC.SuppressFinalize(this);
         }
 
-        public _IVidConfCamCtrlEvents_EventProvider(object A_0)
+        public _IVidConfCamCtrlEvents_EventProvider(object eventSource)
         {
-            this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer) A_0;
+            this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer) eventSource;
         }
 
         // Fields
@@ -507,13 +507,13 @@ namespace VidConfWrapLib
     public sealed class IDesktopSharingEvents_SinkHelper : IDesktopSharingEvents
     {
         // Methods
-        public void DesktopSharingDown(tagEDesktopSharingDownReason a)
+        public void DesktopSharingDown(tagEDesktopSharingDownReason eCode)
         {
             // Only one of the two delegates is set per helper, so the other event reaches a null
             // field and is ignored.
             if (this.m_DesktopSharingDownDelegate != null)
             {
-                this.m_DesktopSharingDownDelegate(a);
+                this.m_DesktopSharingDownDelegate(eCode);
             }
         }
 
@@ -549,10 +549,10 @@ namespace VidConfWrapLib
             UCOMIConnectionPoint point;
             // The bytes use the Guid(byte[]) layout and name the desktop-sharing event interface's
             // connection point.
-            Guid guid2 = new Guid(new byte[] { 
+            Guid guid = new Guid(new byte[] { 
                 0x56, 0xc4, 0x52, 0x36, 0x5f, 0x91, 0x55, 0x45, 130, 5, 0xa9, 0x93, 0x71, 0x93, 2, 250
              });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid2, out point);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
             this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -568,11 +568,11 @@ namespace VidConfWrapLib
                     {
                         this.Init();
                     }
-                    int num;
+                    int cookie;
                     IDesktopSharingEvents_SinkHelper helper = new IDesktopSharingEvents_SinkHelper();
                     // One Advise per handler, each with its own cookie.
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_DesktopSharingDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -624,11 +624,11 @@ namespace VidConfWrapLib
                     {
                         this.Init();
                     }
-                    int num;
+                    int cookie;
                     IDesktopSharingEvents_SinkHelper helper = new IDesktopSharingEvents_SinkHelper();
                     // One Advise per handler, each with its own cookie.
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_DesktopSharingReadyDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -675,9 +675,9 @@ namespace VidConfWrapLib
             GC.SuppressFinalize(this);
         }
 
-        public IDesktopSharingEvents_EventProvider(object A_0)
+        public IDesktopSharingEvents_EventProvider(object eventSource)
         {
-            this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer) A_0;
+            this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer) eventSource;
         }
 
         // Fields
@@ -699,11 +699,11 @@ namespace VidConfWrapLib
     public sealed class IPresentAndShareGUIEvents_SinkHelper : IPresentAndShareGUIEvents
     {
         // Methods
-        public void ControlStateUpdate(tagEControlState a)
+        public void ControlStateUpdate(tagEControlState State)
         {
             if (this.m_ControlStateUpdateDelegate != null)
             {
-                this.m_ControlStateUpdateDelegate(a);
+                this.m_ControlStateUpdateDelegate(State);
             }
         }
 
@@ -729,10 +729,10 @@ namespace VidConfWrapLib
             UCOMIConnectionPoint point;
             // The bytes use the Guid(byte[]) layout and name the presentation-control event
             // interface's connection point.
-            Guid guid2 = new Guid(new byte[] { 
+            Guid guid = new Guid(new byte[] { 
                 5, 0x5b, 0x5c, 0xc6, 0x16, 0x1c, 0x29, 70, 0x98, 0xd7, 0x5e, 0x76, 0xfe, 0xab, 0xdb, 0x17
              });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid2, out point);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
             this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -748,11 +748,11 @@ namespace VidConfWrapLib
                     {
                         this.Init();
                     }
-                    int num;
+                    int cookie;
                     IPresentAndShareGUIEvents_SinkHelper helper = new IPresentAndShareGUIEvents_SinkHelper();
                     // One Advise per handler, each with its own cookie.
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_ControlStateUpdateDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -799,9 +799,9 @@ namespace VidConfWrapLib
             GC.SuppressFinalize(this);
         }
 
-        public IPresentAndShareGUIEvents_EventProvider(object A_0)
+        public IPresentAndShareGUIEvents_EventProvider(object eventSource)
         {
-            this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer) A_0;
+            this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer) eventSource;
         }
 
         // Fields
@@ -823,46 +823,46 @@ namespace VidConfWrapLib
     public sealed class IApplicationSharingEvents_SinkHelper : IApplicationSharingEvents
     {
         // Methods
-        public void ASStateChanged(tagEASState a)
+        public void ASStateChanged(tagEASState State)
         {
             if (this.m_ASStateChangedDelegate != null)
             {
-                this.m_ASStateChangedDelegate(a);
+                this.m_ASStateChangedDelegate(State);
             }
         }
 
-        public void ControlStateUpdate(tagEControlState a)
+        public void ControlStateUpdate(tagEControlState State)
         {
             if (this.m_ControlStateUpdateDelegate != null)
             {
-                this.m_ControlStateUpdateDelegate(a);
+                this.m_ControlStateUpdateDelegate(State);
             }
         }
 
         /// <summary>
         /// The member object comes from the component and is handed to the handler as received.
         /// </summary>
-        public void MemberJoined(member a)
+        public void MemberJoined(member member)
         {
             if (this.m_MemberJoinedDelegate != null)
             {
-                this.m_MemberJoinedDelegate(a);
+                this.m_MemberJoinedDelegate(member);
             }
         }
 
-        public void MemberLeft(member a)
+        public void MemberLeft(member member)
         {
             if (this.m_MemberLeftDelegate != null)
             {
-                this.m_MemberLeftDelegate(a);
+                this.m_MemberLeftDelegate(member);
             }
         }
 
-        public void OnControlRequest(member a)
+        public void OnControlRequest(member member)
         {
             if (this.m_OnControlRequestDelegate != null)
             {
-                this.m_OnControlRequestDelegate(a);
+                this.m_OnControlRequestDelegate(member);
             }
         }
 
