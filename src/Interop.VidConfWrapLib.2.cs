@@ -53,19 +53,19 @@ namespace VidConfWrapLib {
                 // happens lazily on first use.
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
                 // Advise runs before the helper is added to the list, so if it throws, nothing is
                 // recorded and the list is unchanged. Every add opens its own connection, so n
                 // handlers across all events mean n cookies on the one connection point.
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie is kept on the helper because Unadvise in the matching remove needs
                 // exactly this value.
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_dwCookie = cookie;
                 // The delegate is stored only after Advise returns. A callback that arrives in
                 // between finds this field still unset on the helper.
-                _IVidConfWrap3Events_SinkHelper.m_LogonSignatureRequestDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                sinkHelper.m_LogonSignatureRequestDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -128,12 +128,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_CallDestinationChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_CallDestinationChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -184,12 +184,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_CallTransferFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_CallTransferFailedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -240,12 +240,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_MemberLeftDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_MemberLeftDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -296,12 +296,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_MemberJoinedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_MemberJoinedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -351,12 +351,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_NetworkEstimationFinishedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_NetworkEstimationFinishedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -407,12 +407,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_MsgFromUserDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_MsgFromUserDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -461,12 +461,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_ProceedingDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ProceedingDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -516,12 +516,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_MasterModeResumedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_MasterModeResumedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -570,12 +570,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_MasterModeRequestedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_MasterModeRequestedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -624,12 +624,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_HoldStateChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_HoldStateChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -678,12 +678,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_DataReceivedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DataReceivedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -733,12 +733,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_DataChannelRejectedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DataChannelRejectedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -787,12 +787,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_DataChannelClosedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DataChannelClosedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -841,12 +841,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_DataChannelCreatedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DataChannelCreatedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -896,12 +896,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_OptimizePerformanceProgressDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OptimizePerformanceProgressDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -950,12 +950,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_RingingDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_RingingDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1004,12 +1004,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_LogonFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_LogonFailedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1058,12 +1058,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_LoggedOffDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_LoggedOffDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1112,12 +1112,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_LoggedOnDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_LoggedOnDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1166,12 +1166,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_ConferenceClosedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ConferenceClosedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1220,12 +1220,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_RejectedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_RejectedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1274,12 +1274,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_AcceptedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_AcceptedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1328,12 +1328,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_IncomingCallDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_IncomingCallDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1383,12 +1383,12 @@ namespace VidConfWrapLib {
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                _IVidConfWrap3Events_SinkHelper _IVidConfWrap3Events_SinkHelper = new _IVidConfWrap3Events_SinkHelper();
+                _IVidConfWrap3Events_SinkHelper sinkHelper = new _IVidConfWrap3Events_SinkHelper();
                 int cookie = 0;
-                m_ConnectionPoint.Advise(_IVidConfWrap3Events_SinkHelper, out cookie);
-                _IVidConfWrap3Events_SinkHelper.m_dwCookie = cookie;
-                _IVidConfWrap3Events_SinkHelper.m_ReadyDelegate = handler;
-                this.m_aEventSinkHelpers.Add(_IVidConfWrap3Events_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ReadyDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
