@@ -973,8 +973,7 @@ namespace VidConfWrapLib {
         /// The constructor only stores the container. No connection point is looked up until the
         /// first handler is added.
         /// </summary>
-        public _IVidConfWrapEvents_EventProvider(object container) : 
-                base() {
+        public _IVidConfWrapEvents_EventProvider(object container) {
             // The cast throws InvalidCastException if container does not implement
             // UCOMIConnectionPointContainer.
             this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer)container;

@@ -233,7 +233,7 @@ namespace VidConfWrapLib {
             finally { System.Threading.Monitor.Exit(this); }
         }
         #endregion
-    };
+    }
     /// <summary>
     /// _IVidConfWrapEvents_SinkHelper
     /// </summary>
@@ -351,5 +351,5 @@ namespace VidConfWrapLib {
             if (null != m_ReadyDelegate)
                 m_ReadyDelegate(ready);
         }
-    };
-};
+    }
+}
